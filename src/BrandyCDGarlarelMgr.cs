@@ -90,7 +90,7 @@ namespace BrandyManager
         /// <param name="str">String updated by this method. </param>
         /// <param name="len">Length of the string passed buffer. </param>
         /// <returns>If the function succeeds, the return value is non-zero. </returns>
-        [DllImport("brandyexu-19.0.dll", CharSet=CharSet.Unicode)]
+        [DllImport("brandyexbu-19.0.dll", CharSet=CharSet.Unicode)]
         public static extern byte GetInternalName(StringBuilder str, int len);
 
         /// <summary>
