@@ -175,14 +175,16 @@ static int name_by_lang(const char *name, const char *item, const wchar16 *lang,
 	return put(lookup(key), dst, len);
 }
 
-int GetID(unsigned char *id)
+static int get_byte(const char *key, unsigned char *out)
 {
 	long value;
-	if (!id || !lookup_int("ID", 0, 255, &value))
+	if (!out || !lookup_int(key, 0, 255, &value))
 		return 0;
-	*id = (unsigned char)value;
+	*out = (unsigned char)value;
 	return 1;
 }
+
+int GetID(unsigned char *id) { return get_byte("ID", id); }
 
 int GetInternalName(wchar16 *str, int len) { return put(lookup("InternalName"), str, len); }
 int GetDescription(wchar16 *str, int len) { return put(lookup("Description"), str, len); }
@@ -282,14 +284,7 @@ int GetBrandPath(int id, wchar16 *str, int len)
 	return put(path, str, len);
 }
 
-int GetComponent(unsigned char *component)
-{
-	long value;
-	if (!component || !lookup_int("Component", 0, 255, &value))
-		return 0;
-	*component = (unsigned char)value;
-	return 1;
-}
+int GetComponent(unsigned char *component) { return get_byte("Component", component); }
 
 int GetInstallProductType(int *type) { return get_int("InstallProductType", type); }
 int GetPlatform(int *platform) { return get_int("Platform", platform); }
