@@ -21,8 +21,7 @@ namespace BrandyManager.Tests
         {
             BrandFile.Write("BRANDYEXU_FILE", "ID=5", "InternalName=OtherBrand", "DataDir=/srv/other", "Component=2");
             new BrandyIDC4Mgr().freeResources();
-            BrandFile.Write(ownVariable, "ID=0xD", "InternalName=OwnBrand", "DataDir=/srv/own", "Component=4",
-                "InstallDir=/opt/own");
+            BrandFile.Write(ownVariable, "ID=0xD", "InternalName=OwnBrand", "DataDir=/srv/own", "Component=4");
         }
 
         [Fact]

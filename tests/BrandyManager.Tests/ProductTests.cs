@@ -30,7 +30,8 @@ namespace BrandyManager.Tests
         [Fact]
         public void ProductNamesAreEmptyWithoutTheLanguage()
         {
-            BrandyIDC4Mgr mgr = BrandFile.Idc4(System.Array.FindAll(Brand, line => line != "Lang=fr"));
+            BrandyIDC4Mgr mgr = BrandFile.Idc4("Component=3", "InstallProductType.3=3", "ActiveProductType.3=7",
+                "InstallProductName.3.=Never", "ActiveProductName.7.=Never");
 
             Assert.Equal("", mgr.Get_InstallProductNameOf(Truck));
             Assert.Equal("", mgr.Get_ActiveProductNameOf(Truck));
