@@ -270,11 +270,12 @@ int GetBrandPath(int id, wchar16 *str, int len)
 {
 	int data = (id & 0x100) != 0, line = (id >> 4) & 0xF, item = id & 0xF;
 	const char *const *items = data ? data_items : install_items;
-	int items_count = data ? 12 : 9;
+	size_t items_count = data ? sizeof data_items / sizeof *data_items
+		: sizeof install_items / sizeof *install_items;
 	const char *root;
 	char path[4096];
 
-	if ((id & ~0x1FF) || line > 6 || item == 0 || item >= items_count)
+	if ((id & ~0x1FF) || line > 6 || item == 0 || (size_t)item >= items_count)
 		return 0;
 	root = lookup(data ? "DataDir" : "InstallDir");
 	if (!root)
