@@ -6,17 +6,13 @@ namespace BrandyManager.Tests
     {
         private const BRAND_Components Truck = BRAND_Components.BRAND_COMPONENT_TRUCK;
 
-        private static readonly string[] Brand =
-        {
-            "Lang=fr", "Component=3", "InstallProductType=4",
-            "ComponentName.3=Camion", "InstallProductType.3=3", "ActiveProductType.3=7",
-            "InstallProductName.3.fr=Diagnostic service", "ActiveProductName.7.fr=Premium",
-        };
-
         [Fact]
         public void ReadsTheComponentsAndProductsInTheBrandsLanguage()
         {
-            BrandyIDC4Mgr mgr = BrandFile.Idc4(Brand);
+            BrandyIDC4Mgr mgr = BrandFile.Idc4(
+                "Lang=fr", "Component=3", "InstallProductType=4",
+                "ComponentName.3=Camion", "InstallProductType.3=3", "ActiveProductType.3=7",
+                "InstallProductName.3.fr=Diagnostic service", "ActiveProductName.7.fr=Premium");
 
             Assert.Equal(Truck, mgr.GetBrandComponent());
             Assert.Equal(BRAND_InstallProductType.BRAND_INSTALLTYPE_UNIQUE, mgr.GetInstallProductType());
