@@ -234,7 +234,7 @@ namespace BrandyManager
         /// <summary>
         /// Foreground color of the theme.
         /// </summary>
-        public Color BRAND_ForeColor = Color.White;
+        public Color BRAND_ForeColor = Color.Black;
 
         /// <summary>
         /// Bit-coded mask of components supported in this release; that is, component support that can be enabled by the user.
