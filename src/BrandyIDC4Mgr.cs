@@ -536,9 +536,8 @@ namespace BrandyManager
             try
             {
                 int iType = 0;
-                // -1 is the failure value cast to BRAND_InstallProductType.
                 // Get_InstallProductNameOf compares the result against BRAND_INSTALLTYPE_UNKNOWN.
-                return (BRAND_InstallProductType)(GetInstallProductTypeOf((byte)component, ref iType) != 0 ? iType : -1);
+                return GetInstallProductTypeOf((byte)component, ref iType) != 0 ? (BRAND_InstallProductType)iType : BRAND_InstallProductType.BRAND_INSTALLTYPE_UNKNOWN;
             }
             catch (Exception e)
             {
@@ -551,9 +550,8 @@ namespace BrandyManager
             try
             {
                 int iType = 0;
-                // 255 is the failure value cast to BRAND_ActivationTypes. Get_ActiveProductNameOf
-                // compares the result against BRAND_ACTIVETYPE_UNKNOWN.
-                return (BRAND_ActivationTypes)(GetActiveProductTypeOf((byte)component, ref iType) != 0 ? iType : 255);
+                // Get_ActiveProductNameOf compares the result against BRAND_ACTIVETYPE_UNKNOWN.
+                return GetActiveProductTypeOf((byte)component, ref iType) != 0 ? (BRAND_ActivationTypes)iType : BRAND_ActivationTypes.BRAND_ACTIVETYPE_UNKNOWN;
             }
             catch (Exception e)
             {
@@ -629,9 +627,9 @@ namespace BrandyManager
         {
             try
             {
-                // Starts at -1 so that an unset value and a failure both produce the -1 cast.
+                // Starts at -1, BRAND_PLATFORM_UNKNOWN, so that an unset value reads like a failure.
                 int platform = -1;
-                return (BRAND_Platforms)(GetPlatform(ref platform) != 0 ? Convert.ToInt32(platform) : -1);
+                return GetPlatform(ref platform) != 0 ? (BRAND_Platforms)platform : BRAND_Platforms.BRAND_PLATFORM_UNKNOWN;
             }
             catch (Exception e)
             {
@@ -644,8 +642,7 @@ namespace BrandyManager
             try
             {
                 int iType = 0;
-                // 31 is the failure value cast to BRAND_VehicleFleetType.
-                return (BRAND_VehicleFleetType)(GetVehicleFleetType(ref iType) != 0 ? iType : 31);
+                return GetVehicleFleetType(ref iType) != 0 ? (BRAND_VehicleFleetType)iType : BRAND_VehicleFleetType.BRAND_VEHICLEFLEET_UNKNOWN;
             }
             catch (Exception e)
             {
@@ -658,8 +655,7 @@ namespace BrandyManager
             try
             {
                 int fleetType = 0;
-                // Uses the same failure value of 31 as Get_VehicleFleetType.
-                return (BRAND_VehicleFleetType)(GetVehicleFleetTypeOf((byte)component, ref fleetType) != 0 ? fleetType : 31);
+                return GetVehicleFleetTypeOf((byte)component, ref fleetType) != 0 ? (BRAND_VehicleFleetType)fleetType : BRAND_VehicleFleetType.BRAND_VEHICLEFLEET_UNKNOWN;
             }
             catch (Exception e)
             {
