@@ -618,7 +618,7 @@ namespace BrandyManager
 		{
 			// This releases the brandyexnu resources; later calls depend on whether the native
 			// side can still serve them.
-			return (FreeResources() == 0) ? false:true;
+			return FreeResources() != 0;
 		}
     }
 }

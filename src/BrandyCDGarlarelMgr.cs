@@ -639,7 +639,7 @@ namespace BrandyManager
 		{
 			// After this call the brand library's resources are released, so later calls on this
 			// manager depend on whether the native side can still serve them.
-			return (FreeResources() == 0) ? false:true;
+			return FreeResources() != 0;
 		}
     }
 }

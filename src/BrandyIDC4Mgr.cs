@@ -432,20 +432,12 @@ namespace BrandyManager
         /// </summary>
         public BRAND_Components GetBrandComponent()
         {
-            BRAND_Components ret = new BRAND_Components();
-            byte bSuccess;
             byte byComponent = 0;
 
-            bSuccess = GetComponent(ref byComponent);
-
-            // This cast happens before the success test, but its result is only returned when the
-            // call succeeded.
-            ret = (BRAND_Components)byComponent;
-
-            if (bSuccess == 0)
+            if (GetComponent(ref byComponent) == 0)
                 return BRAND_Components.BRAND_COMPONENT_UNKNOWN;
 
-            return ret;
+            return (BRAND_Components)byComponent;
         }
 
 
@@ -455,19 +447,14 @@ namespace BrandyManager
         /// </summary>
         public BRAND_InstallProductType GetInstallProductType()
         {
-            BRAND_InstallProductType ret = new BRAND_InstallProductType();
-            byte bRet;
             int iType = 0;
 
-            bRet = GetInstallProductType(ref iType);
-
-            if (bRet == 0)
+            if (GetInstallProductType(ref iType) == 0)
             {
                 return BRAND_InstallProductType.BRAND_INSTALLTYPE_UNKNOWN;
             }
 
-            ret = (BRAND_InstallProductType)iType;
-            return ret;
+            return (BRAND_InstallProductType)iType;
         }
 
         /// <summary>
