@@ -195,10 +195,10 @@ namespace BrandyManager
 		/// <summary>
         /// Retrieves the type of installation for this brand: Full,Light,Plus.
         /// </summary>
-        /// <param name="component">Installation Product Type updated by this method. </param>
+        /// <param name="type">Installation Product Type updated by this method. </param>
         /// <returns>If successful, this function returns non-zero, otherwise the return value is zero. </returns>
 		[DllImport("brandyexbu-19.0.dll", CharSet=CharSet.Unicode)]
-		public static extern bool GetInstallProductType(ref int component);
+		public static extern bool GetInstallProductType(ref int type);
 
 		#region IBrandyMgr Membres
 

@@ -224,7 +224,7 @@ namespace BrandyManager
         [DllImport("brandyexu-19.0.dll", EntryPoint = "GetComponent", CharSet = CharSet.Unicode)]
         public static extern byte GetComponent(ref byte component);
         [DllImport("brandyexu-19.0.dll", EntryPoint = "GetInstallProductType", CharSet = CharSet.Unicode)]
-        public static extern byte GetInstallProductType(ref int component);
+        public static extern byte GetInstallProductType(ref int type);
         [DllImport("brandyexu-19.0.dll", EntryPoint = "GetPlusDescription", CharSet = CharSet.Unicode)]
         public static extern byte GetPlusDescription(StringBuilder destination, int lenDestination);
         [DllImport("brandyexu-19.0.dll", EntryPoint = "GetLightDescription", CharSet = CharSet.Unicode)]
