@@ -295,14 +295,14 @@ namespace BrandyManager
 		}
 		public string Get_RegistryKey()
 		{
-			StringBuilder instPath = new StringBuilder(2048);
+			StringBuilder sb = new StringBuilder(2048);
 
-			if (GetRegistryKey(instPath, instPath.Capacity) == 0)
+			if (GetRegistryKey(sb, sb.Capacity) == 0)
 			{
 				return string.Empty;
 			}
 
-			return instPath.ToString();
+			return sb.ToString();
 		}
 		/// <summary>
 		/// Get common data.
@@ -419,15 +419,15 @@ namespace BrandyManager
 		/// <returns>a color that is white on error.</returns>
 		public Color Get_BackColor()
 		{
-			uint colorBked = 0;
+			uint colorBk = 0;
 			uint colorText = 0;
 			try
 			{
 				// One native call returns both colours; only the background one is used here.
-				if (GetClockColor(ref colorText, ref colorBked) != 0)
+				if (GetClockColor(ref colorText, ref colorBk) != 0)
 				{
 					// The value is read as a Win32 COLORREF in 0x00BBGGRR order.
-					return System.Drawing.ColorTranslator.FromWin32((int)colorBked);		  
+					return System.Drawing.ColorTranslator.FromWin32((int)colorBk);		  
 				}
 				Console.WriteLine("GetClockColor(text,bk) return FALSE");
 				return System.Drawing.Color.White;
@@ -444,11 +444,11 @@ namespace BrandyManager
 		/// <returns>a color that is black on error.</returns>
 		public Color Get_ForeColor()
 		{
-			uint colorBked = 0;
+			uint colorBk = 0;
 			uint colorText = 0;
 			try
 			{
-				if (GetClockColor(ref colorText,ref colorBked) != 0)
+				if (GetClockColor(ref colorText,ref colorBk) != 0)
 				{
 					return System.Drawing.ColorTranslator.FromWin32((int)colorText);
 				}

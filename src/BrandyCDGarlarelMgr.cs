@@ -302,14 +302,14 @@ namespace BrandyManager
 		}
 		public string Get_RegistryKey()
 		{
-			StringBuilder instPath = new StringBuilder(2048);
+			StringBuilder sb = new StringBuilder(2048);
 
-			if (GetRegistryKey(instPath, instPath.Capacity) == 0)
+			if (GetRegistryKey(sb, sb.Capacity) == 0)
 			{
 				return string.Empty;
 			}
 
-			return instPath.ToString();
+			return sb.ToString();
 		}
 		/// <summary>
 		/// Get common data.
@@ -428,17 +428,17 @@ namespace BrandyManager
 		/// <returns>a color that is white on error.</returns>
 		public Color Get_BackColor()
 		{
-			uint colorBked = 0;
+			uint colorBk = 0;
 			uint colorText = 0;
 			try
 			{
 				// Both colours come from one native call; this method uses only the background
 				// value, and Get_ForeColor makes the same call again for the text value.
-				if (GetClockColor(ref colorText, ref colorBked) != 0)
+				if (GetClockColor(ref colorText, ref colorBk) != 0)
 				{
 					// The value is read as a Win32 COLORREF (0x00BBGGRR), so 0x000000FF gives red,
 					// not blue.
-					return System.Drawing.ColorTranslator.FromWin32((int)colorBked);		  
+					return System.Drawing.ColorTranslator.FromWin32((int)colorBk);		  
 				}
 				// Failure gives White for the background and Black for the text, so the clock
 				// stays readable when the read fails.
@@ -457,11 +457,11 @@ namespace BrandyManager
 		/// <returns>a color that is black on error.</returns>
 		public Color Get_ForeColor()
 		{
-			uint colorBked = 0;
+			uint colorBk = 0;
 			uint colorText = 0;
 			try
 			{
-				if (GetClockColor(ref colorText,ref colorBked) != 0)
+				if (GetClockColor(ref colorText,ref colorBk) != 0)
 				{
 					return System.Drawing.ColorTranslator.FromWin32((int)colorText);
 				}
